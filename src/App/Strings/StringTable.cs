@@ -24,12 +24,6 @@ namespace App.Strings {
         internal static string[] Cache;
 
         /// <summary>
-        /// Cache under the name that the TableString getters read. It reads Cache on every access,
-        /// so a fresh Cache array reaches those getters too.
-        /// </summary>
-        private static string[] decodedStrings => Cache;
-
-        /// <summary>
         /// Decodes one entry and stores it in its slot. The index is the Cache slot and must be the
         /// same index the calling getter reads. If they differ, the getter never finds its cached
         /// value and each call overwrites another entry's slot. Offset and length count bytes in
